@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Player : MonoBehaviour
+{
+	public Vector3 GetFrontPos()
+	{
+		return transform.position;
+	}
+}

@@ -1,0 +1,6 @@
+using System;
+
+public class SpawnBossEventArgs : EventArgs
+{
+	public Boss Boss;
+}

@@ -1,0 +1,9 @@
+namespace Common
+{
+	public class UIManager
+	{
+		public static readonly UIManager Instance = new UIManager();
+
+		public bool SocialNetworkReward;
+	}
+}
