@@ -28,9 +28,9 @@ public class GameTests
 	[Fact]
 	public void FacebookRewardFollowsNetworkAndNoPageOpensOutsideTheFourAccounts()
 	{
-		Assert.Equal(new[] { "open url: ", "reward: True" }, play("30", "Dradarel", "ReachableViaCarrierDataNetwork")[^2..]);
-		string[] noAccount = play("30", "7", "NotReachable");
+		string[] noAccount = play("30", "7", "ReachableViaCarrierDataNetwork");
 		Assert.DoesNotContain("open url: ", noAccount);
-		Assert.Equal("reward: False", noAccount[^1]);
+		Assert.Equal("reward: True", noAccount[^1]);
+		Assert.Equal(new[] { "open url: ", "reward: False" }, play("30", "Dradarel", "NotReachable")[^2..]);
 	}
 }
