@@ -19,7 +19,6 @@ public static class Program
 		call(typeof(BossController), controller, "Start");
 		EventManager.OnInitBoss(new GameplayEventArgs { NearTime = 0.15f, PrepareTime = 0.25f, PrepareLength = 0.25f, Duration = 3f });
 		EventManager.OnSpawnBoss(boss);
-		// Frames of 0.1 s; the event begins on frame 6 and the boss is ready on frame 8.
 		for (int frame = 1; frame <= 50; frame++)
 		{
 			GameplayData.RaceTime += 0.1f;
@@ -31,6 +30,7 @@ public static class Program
 			}
 			call(typeof(GameplayEventController), controller, "Update");
 		}
+		call(typeof(BossController), controller, "OnDestroy");
 		Database.FirstRaceDone = true;
 
 		AppEventHandlerData.Instance.account = Enum.Parse<AppEventHandlerData.Account>(args[1]);

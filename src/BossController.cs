@@ -14,6 +14,13 @@ public sealed class BossController : GameplayEventController
         EventManager.BossReady += new EventHandler<EventArgs>(bossReadyHandler);
 	}
 
+	private void OnDestroy()
+	{
+		EventManager.InitBoss -= initHandler;
+		EventManager.SpawnBoss -= spawnBossHandler;
+		EventManager.BossReady -= bossReadyHandler;
+	}
+
     private void spawnBossHandler(object sender, SpawnBossEventArgs e)
     {
         boss = e.Boss;

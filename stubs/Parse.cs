@@ -1,4 +1,4 @@
-// Stand-in for the Parse SDK, which NuGet here does not serve; nothing of it is called.
+// Stand-in for the Parse SDK.
 namespace Parse
 {
 }

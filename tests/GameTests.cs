@@ -23,6 +23,9 @@ public class GameTests
 			Assert.Equal(new[] { "analytics: Boss 1 Start_ftue", "analytics: Boss 1 End_" + ends[i] + "_ftue", "reward: False" }, play(speeds[i], "7", "NotReachable"));
 		}
 		Assert.Equal("analytics: Boss 1 End_Win", play("30", "7", "NotReachable")[1]);
+		float loseDistance = GameplayData.BossLoseDistance;
+		EventManager.OnBossReady();
+		Assert.Equal(loseDistance, GameplayData.BossLoseDistance);
 	}
 
 	[Fact]
