@@ -9,9 +9,9 @@ public sealed class BossController : GameplayEventController
 
 	private void Start()
 	{
-        EventManager.InitBoss += new EventHandler<GameplayEventArgs>(initHandler);
-        EventManager.SpawnBoss += new EventHandler<SpawnBossEventArgs>(spawnBossHandler);
-        EventManager.BossReady += new EventHandler<EventArgs>(bossReadyHandler);
+        EventManager.InitBoss += initHandler;
+        EventManager.SpawnBoss += spawnBossHandler;
+        EventManager.BossReady += bossReadyHandler;
 	}
 
 	private void OnDestroy()
