@@ -6,10 +6,6 @@ using AlleTro;
 
 public class UIFacebook : MonoBehaviour {
 
-	public UIFacebook ()
-	{
-	}
-
 	void OnClick()
 	{
 		// Only one branch opens a page; an account outside these four opens nothing.
